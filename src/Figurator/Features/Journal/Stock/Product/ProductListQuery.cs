@@ -1,0 +1,15 @@
+using Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product.Enums;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product;
+
+public class ProductListQuery
+{
+    [JsonProperty("search_field")]
+    public ProductSearchField SearchField { get; set; }
+
+    [JsonProperty("query")]
+    [JsonConverter(typeof(StringEnumConverter))]
+    public string Query { get; set; }
+}
