@@ -1,4 +1,5 @@
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Common.CommonFields;
+using Belnolio.Figurator.Libs.Shared.Features.Journal.Common.OrderLine;
 using Newtonsoft.Json;
 
 namespace Belnolio.Figurator.Libs.Shared.Features.Company.Models

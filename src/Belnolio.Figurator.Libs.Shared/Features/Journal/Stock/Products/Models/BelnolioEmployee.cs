@@ -1,6 +1,7 @@
 using Belnolio.Figurator.Libs.Shared.Features.Common.Models;
 using Belnolio.Figurator.Libs.Shared.Features.ContactPerson.Models;
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Common.CommonFields;
+using Belnolio.Figurator.Libs.Shared.Features.Journal.Common.OrderLine;
 using Newtonsoft.Json;
 using System;
 

@@ -10,6 +10,6 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Warehouse.Interf
     {
         Task<PaginatedResponse<ProductLocationListResponse>> GetProductLocationsAsync(string warehouseId, BelnolioBaseListQuery query, int pageNumber = 1, int pageSize = 50);
 
-        Task<PaginatedResponse<Models.Warehouse>> GetWarehousesAsync(int pageNumber = 1, int pageSize = 50);
+        Task<PaginatedResponse<Features.Warehouse.Models.Warehouse>> GetWarehousesAsync(int pageNumber = 1, int pageSize = 50);
     }
 }

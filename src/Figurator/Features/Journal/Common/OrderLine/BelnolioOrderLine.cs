@@ -2,15 +2,15 @@ using System;
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Common.CommonFields;
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product;
 
-namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Order;
+namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Common.OrderLine;
 
-public class OrderLine
+public class BelnolioOrderLine
 {
     public BelnolioDeliveryAddress BelnolioDeliveryAddress { get; set; }
 
     public object Dimension { get; set; }
 
-    public ProductDimension ProductDimension { get; set; }
+    public ProductDimension BelnolioProductDimension { get; set; }
 
     public object Tax { get; set; }
 

@@ -1,0 +1,6 @@
+namespace Belnolio.Figurator.Libs.Shared.Features.Cache.Models
+{
+    public class EntityLockStatus
+    {
+    }
+}

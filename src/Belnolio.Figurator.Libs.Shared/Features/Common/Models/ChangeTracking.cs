@@ -1,0 +1,6 @@
+namespace Belnolio.Figurator.Libs.Shared.Features.Common.Models
+{
+    public class ChangeTracking
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Belnolio.Figurator.Libs.Shared.Features.Common.Models.Order
+{
+    public class BelnolioOrderHeader
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Common.CommonFields;
+
+public class BelnolioPriceInfo
+{
+}

@@ -1,0 +1,5 @@
+namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.JournalCommons.Interfaces;
+
+public interface IProductJournal
+{
+}
