@@ -7,9 +7,9 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product;
 public class ProductListQuery
 {
     [JsonProperty("search_field")]
+    [JsonConverter(typeof(StringEnumConverter))]
     public ProductSearchField SearchField { get; set; }
 
     [JsonProperty("query")]
-    [JsonConverter(typeof(StringEnumConverter))]
     public string Query { get; set; }
 }
