@@ -19,10 +19,10 @@ namespace Belnolio.Figurator.Libs.Shared.Tests;
 public class DimRequireValidatorTests
 {
     private const string CompleteOrderLine =
-        @"{""DimRequire"":""WH,BA"",""BelnolioProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""},""BelnolioTracking"":{""BatchId"":""B1""}}}";
+        @"{""DimRequire"":""WH,BA"",""ProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""},""BelnolioTracking"":{""BatchId"":""B1""}}}";
 
     private const string OrderLineWithoutBatch =
-        @"{""DimRequire"":""WH,BA"",""BelnolioProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""}}}";
+        @"{""DimRequire"":""WH,BA"",""ProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""}}}";
 
     private const string CompleteJournalLine = @"{""DimRequire"":""WH,LO"",""WarehouseId"":""W1"",""LocationId"":""L1""}";
 

@@ -1,6 +1,7 @@
 using System;
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Common.CommonFields;
 using Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product;
+using Newtonsoft.Json;
 
 namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Common.OrderLine;
 
@@ -10,6 +11,7 @@ public class BelnolioOrderLine
 
     public object Dimension { get; set; }
 
+    [JsonProperty("ProductDimension")]
     public ProductDimension BelnolioProductDimension { get; set; }
 
     public object Tax { get; set; }
