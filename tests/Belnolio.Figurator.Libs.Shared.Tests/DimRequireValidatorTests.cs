@@ -19,7 +19,7 @@ namespace Belnolio.Figurator.Libs.Shared.Tests;
 public class DimRequireValidatorTests
 {
     private const string CompleteOrderLine =
-        @"{""DimRequire"":""WH,BA"",""ProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""},""BelnolioTracking"":{""BatchId"":""B1""}}}";
+        @"{""DimRequire"":""WH,BA"",""Quantity"":2.5,""ProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""},""BelnolioTracking"":{""BatchId"":""B1""}}}";
 
     private const string OrderLineWithoutBatch =
         @"{""DimRequire"":""WH,BA"",""ProductDimension"":{""BelnolioStorage"":{""WarehouseId"":""W1""}}}";

@@ -18,7 +18,7 @@ public class BelnolioOrderLine
 
     public BelnolioPriceInfo BelnolioPriceEntity { get; set; }
 
-    public int Quantity { get; set; }
+    public decimal Quantity { get; set; }
 
     public int PriceUnit { get; set; }
 
