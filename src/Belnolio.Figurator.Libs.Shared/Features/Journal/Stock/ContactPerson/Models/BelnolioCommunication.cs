@@ -4,7 +4,7 @@ using System;
 
 namespace Belnolio.Figurator.Libs.Shared.Features.ContactPerson.Models
 {
-    public class BelnolioCommuniction
+    public class BelnolioCommunication
     {
         [JsonProperty("ChangeTracking")]
         public ChangeTracking ChangeTracking { get; set; }

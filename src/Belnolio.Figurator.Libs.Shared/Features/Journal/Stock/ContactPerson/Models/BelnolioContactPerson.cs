@@ -42,7 +42,7 @@ namespace Belnolio.Figurator.Libs.Shared.Features.ContactPerson.Models
         public MainAddress MainAddress { get; set; }
 
         [JsonProperty("Communications")]
-        public List<BelnolioCommuniction> Communications { get; set; }
+        public List<BelnolioCommunication> Communications { get; set; }
 
         [JsonProperty("ChangeTracking")]
         public ChangeTracking ChangeTracking { get; set; }
