@@ -11,7 +11,7 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product
         public bool SerialIdDimensionActive { get; set; }
 
         [JsonProperty("warehouseIdDimensionActive", DefaultValueHandling = DefaultValueHandling.Populate)]
-        public bool WarehousedIdDimensionActive { get; set; }
+        public bool WarehouseIdDimensionActive { get; set; }
 
         [JsonProperty("locationIdDimensionActive", DefaultValueHandling = DefaultValueHandling.Populate)]
         public bool LocationIdDimensionActive { get; set; }
