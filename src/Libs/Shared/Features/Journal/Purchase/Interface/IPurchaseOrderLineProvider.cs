@@ -11,8 +11,8 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Purchase.Interface
 
         Task<BelnolioPurchaseOrderLine> PostAsync(string purchaseOrderId, BelnolioPurchaseOrderLine belnolioPurchaseOrderLine);
 
-        Task<BelnolioPurchaseOrderLine> PutAsync(string purchaseOrderId, string lineId, BelnolioPurchaseOrderLine productStockTakeJournalLine);
+        Task<BelnolioPurchaseOrderLine> PutAsync(string purchaseOrderId, string lineId, BelnolioPurchaseOrderLine belnolioPurchaseOrderLine);
 
-        Task DeleteAsync(string salesOrderId, string lineId);
+        Task DeleteAsync(string purchaseOrderId, string lineId);
     }
 }

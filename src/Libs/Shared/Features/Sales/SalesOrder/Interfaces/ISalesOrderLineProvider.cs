@@ -10,9 +10,9 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Sales.SalesOrder.Interfaces
 
         Task<BelnolioSalesOrderLine> GetAsync(string salesOrderId, string lineId);
 
-        Task<BelnolioSalesOrderLine> PostAsync(string salesOrderId, BelnolioSalesOrderLine productStockTakeJournalLine);
+        Task<BelnolioSalesOrderLine> PostAsync(string salesOrderId, BelnolioSalesOrderLine belnolioSalesOrderLine);
 
-        Task<BelnolioSalesOrderLine> PutAsync(string salesOrderId, string lineId, BelnolioSalesOrderLine productStockTakeJournalLine);
+        Task<BelnolioSalesOrderLine> PutAsync(string salesOrderId, string lineId, BelnolioSalesOrderLine belnolioSalesOrderLine);
 
         Task DeleteAsync(string salesOrderId, string lineId);
     }

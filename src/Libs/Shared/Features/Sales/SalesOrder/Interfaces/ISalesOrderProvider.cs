@@ -10,9 +10,9 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Sales.SalesOrder.Interfaces
     {
         Task<PaginatedResponse<BelnolioSalesOrderListItem>> GetListAsync(SalesOrderListQuery query, int pageNumber = 1, int pageSize = 50);
         Task<BelnolioSalesOrder> GetAsync(string id);
-        Task<BelnolioSalesOrder> PostAsync(BelnolioSalesOrder journal);
+        Task<BelnolioSalesOrder> PostAsync(BelnolioSalesOrder order);
         Task<BelnolioSalesOrderPosting> PostingAsync(BelnolioSalesOrderPosting posting, string id);
-        Task<BelnolioSalesOrder> PutAsync(string id, BelnolioSalesOrder journal);
+        Task<BelnolioSalesOrder> PutAsync(string id, BelnolioSalesOrder order);
         Task DeleteAsync(string id);
         Task<string> LatestJournal(string id, BelnolioOrderJournalType journalType);
         Task<EntityLockStatus> LockAsync(string id);

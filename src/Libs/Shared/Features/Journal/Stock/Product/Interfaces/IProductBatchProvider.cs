@@ -7,7 +7,7 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.Product.Interfac
     public interface IProductBatchProvider
     {
         Task<PaginatedResponse<ProductBatch>> GetProductBatchAsync(string id, int pageNumber = 1, int pageSize = 50);
-        Task<ProductBatch> PostProductBatchAsync(string id, CreateProductBatch createProductbatch);
-        Task<ProductBatch> GetProductBatchByIdAsync(string productId, string serialId);
+        Task<ProductBatch> PostProductBatchAsync(string id, CreateProductBatch createProductBatch);
+        Task<ProductBatch> GetProductBatchByIdAsync(string productId, string batchId);
     }
 }

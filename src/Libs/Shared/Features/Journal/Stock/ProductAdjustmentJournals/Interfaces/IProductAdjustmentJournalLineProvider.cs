@@ -9,9 +9,9 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Journal.Stock.ProductAdjustmen
         Task<PaginatedResponse<ProductAdjustmentJournalLine>> GetListAsync(string journalId, int pageNumber = 1, int pageSize = 50);
         Task<ProductAdjustmentJournalLine> GetAsync(string journalId, string lineId);
 
-        Task<ProductAdjustmentJournalLine> PostAsync(string journalId, ProductAdjustmentJournalLine productStockTakeJournalLine);
+        Task<ProductAdjustmentJournalLine> PostAsync(string journalId, ProductAdjustmentJournalLine productAdjustmentJournalLine);
 
-        Task<ProductAdjustmentJournalLine> PutAsync(string journalId, string lineId, ProductAdjustmentJournalLine productStockTakeJournalLine);
+        Task<ProductAdjustmentJournalLine> PutAsync(string journalId, string lineId, ProductAdjustmentJournalLine productAdjustmentJournalLine);
 
         Task DeleteAsync(string journalId, string lineId);
     }

@@ -12,9 +12,9 @@ namespace Belnolio.Figurator.Libs.Shared.Features.Sales.OrderShippingInfo.Interf
 
         Task<BelnolioOrderShippingInfo> GetAsync(BelnolioSalesOrder salesOrder, Guid id);
 
-        Task<BelnolioOrderShippingInfo> PostAsync(BelnolioSalesOrder salesOrder, BelnolioOrderShippingInfo journal);
+        Task<BelnolioOrderShippingInfo> PostAsync(BelnolioSalesOrder salesOrder, BelnolioOrderShippingInfo orderShippingInfo);
 
-        Task<BelnolioOrderShippingInfo> PutAsync(BelnolioSalesOrder salesOrder, Guid id, BelnolioOrderShippingInfo journal);
+        Task<BelnolioOrderShippingInfo> PutAsync(BelnolioSalesOrder salesOrder, Guid id, BelnolioOrderShippingInfo orderShippingInfo);
 
         Task DeleteAsync(BelnolioSalesOrder salesOrder, Guid id);
     }
